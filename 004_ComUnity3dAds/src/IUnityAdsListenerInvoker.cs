@@ -95,6 +95,18 @@ namespace Com.Unity3d.Ads
 			// necessarily this invoker type.
 			__this.OnUnityAdsError (p0, p1);
 		}
+		public unsafe void OnUnityAdsError (global::Com.Unity3d.Ads.UnityAds.UnityAdsError p0, string p1)
+		{
+			if (id_onUnityAdsError_Lcom_unity3d_ads_UnityAds_UnityAdsError_Ljava_lang_String_ == IntPtr.Zero)
+				id_onUnityAdsError_Lcom_unity3d_ads_UnityAds_UnityAdsError_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onUnityAdsError", "(Lcom/unity3d/ads/UnityAds$UnityAdsError;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUnityAdsError_Lcom_unity3d_ads_UnityAds_UnityAdsError_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		#endregion
 
 		#region OnUnityAdsFinish
@@ -121,6 +133,18 @@ namespace Com.Unity3d.Ads
 			UnityAds.FinishState p1 = global::Java.Lang.Object.GetObject<UnityAds.FinishState> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnUnityAdsFinish (p0, p1);
 		}
+		public unsafe void OnUnityAdsFinish (string p0, global::Com.Unity3d.Ads.UnityAds.FinishState p1)
+		{
+			if (id_onUnityAdsFinish_Ljava_lang_String_Lcom_unity3d_ads_UnityAds_FinishState_ == IntPtr.Zero)
+				id_onUnityAdsFinish_Ljava_lang_String_Lcom_unity3d_ads_UnityAds_FinishState_ = JNIEnv.GetMethodID (class_ref, "onUnityAdsFinish", "(Ljava/lang/String;Lcom/unity3d/ads/UnityAds$FinishState;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUnityAdsFinish_Ljava_lang_String_Lcom_unity3d_ads_UnityAds_FinishState_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 		#endregion
 
 		#region OnUnityAdsReady
@@ -142,6 +166,17 @@ namespace Com.Unity3d.Ads
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnUnityAdsReady (p0);
 		}
+		public unsafe void OnUnityAdsReady (string p0)
+		{
+			if (id_onUnityAdsReady_Ljava_lang_String_ == IntPtr.Zero)
+				id_onUnityAdsReady_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onUnityAdsReady", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUnityAdsReady_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 		#endregion
 
 		#region OnUnityAdsStart
@@ -163,6 +198,17 @@ namespace Com.Unity3d.Ads
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnUnityAdsStart (p0);
 		}
+		public unsafe void OnUnityAdsStart (string p0)
+		{
+			if (id_onUnityAdsStart_Ljava_lang_String_ == IntPtr.Zero)
+				id_onUnityAdsStart_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onUnityAdsStart", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUnityAdsStart_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
 		#endregion
 
 	}

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Com.Unity3d.Ads;
-using Com.Unity3d.Ads.Device;
 using Java.Interop;
 
 namespace Com.Unity3d.Ads
@@ -91,8 +90,7 @@ namespace Com.Unity3d.Ads
 		}
 
 		/// <summary>
-		/// The setter ID is declared but no setter is exposed, so DebugMode is read-only from
-		/// managed code.
+		/// Read through getDebugMode and written through setDebugMode.
 		/// </summary>
 		static IntPtr id_getDebugMode;
 		static IntPtr id_setDebugMode_Z;
@@ -108,6 +106,18 @@ namespace Com.Unity3d.Ads
 					// The finally block is empty because no arguments were marshalled and there is
 					// nothing to release.
 					return JNIEnv.CallStaticBooleanMethod  (class_ref, id_getDebugMode);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.unity3d.ads']/class[@name='UnityAds']/method[@name='setDebugMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[global::Android.Runtime.Register ("setDebugMode", "(Z)V", "GetSetDebugMode_ZHandler")]
+			set {
+				if (id_setDebugMode_Z == IntPtr.Zero)
+					id_setDebugMode_Z = JNIEnv.GetStaticMethodID (class_ref, "setDebugMode", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					JNIEnv.CallStaticVoidMethod  (class_ref, id_setDebugMode_Z, __args);
 				} finally {
 				}
 			}

@@ -1,5 +1,4 @@
 using System;
-using Android.OS;
 using Java.Lang;
 using Java.Interop;
 using Android.Runtime;

@@ -2,9 +2,6 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 
 namespace Com.Unity3d.Ads.Android {
 
