@@ -47,6 +47,7 @@ namespace Android.Runtime {
 		public JavaClass Method (string name, string signature, JavaCode code) { methods [name + signature] = code; return this; }
 		public JavaClass Static (string name, string signature, JavaCode code) { statics [name + signature] = code; return this; }
 		public JavaClass Field (string name, string signature, object value) { fields [name + signature] = value; return this; }
+		public object GetField (string name, string signature) => fields [name + signature];
 
 		/// <summary>A class with the given enum constants as static fields and values().</summary>
 		public static JavaClass DefineEnum (string name, params string[] constants)
