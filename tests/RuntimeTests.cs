@@ -21,6 +21,10 @@ public class RuntimeTests {
 	{
 		Jvm.Start ();
 		var activity = new Activity ();
+		var options = new Java.Util.HashMap ();
+		options.Put ("sid", "player-1");
+		Assert.Throws<InvalidCastException> (() =>
+			Java.Lang.Object.GetObject<Com.Unity3d.Ads.Android.Webapp.IUnityAdsWebDataListener> (options.Handle, JniHandleOwnership.DoNotTransfer));
 		Assert.Throws<InvalidCastException> (() =>
 			Java.Lang.Object.GetObject<Com.Unity3d.Ads.Android.IUnityAdsListener> (activity.Handle, JniHandleOwnership.DoNotTransfer));
 	}

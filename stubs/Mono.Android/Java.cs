@@ -152,6 +152,14 @@ namespace Java.Interop {
 namespace Java.Util {
 	[Register ("java/util/Map", DoNotGenerateAcw = true)]
 	public interface IMap : IJavaObject { }
+
+	[Register ("java/util/HashMap", DoNotGenerateAcw = true)]
+	public class HashMap : Java.Lang.Object, IMap {
+		public void Put (string key, string value)
+		{
+			Jvm.Call (Jvm.Deref (Handle), "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", Jvm.NewString (key), Jvm.NewString (value));
+		}
+	}
 }
 
 namespace Org.Json {

@@ -241,6 +241,21 @@ namespace Android.Runtime {
 			JavaClass.Define ("java/lang/Enum").Method ("toString", "()Ljava/lang/String;", (s, a) => NewString ((string) s.Value))
 				.Method ("name", "()Ljava/lang/String;", (s, a) => NewString ((string) s.Value));
 			JavaClass.Define ("android/app/Activity");
+			JavaClass.Define ("android/content/Intent").Method ("toString", "()Ljava/lang/String;", (s, a) => NewString ("Intent { " + s.Value + " }"));
+			JavaClass.DefineInterface ("java/util/List");
+			JavaClass.Define ("java/util/ArrayList", "java/lang/Object", "java/util/List");
+			JavaClass.DefineInterface ("java/util/Map");
+			JavaClass.Define ("java/util/HashMap", "java/lang/Object", "java/util/Map")
+				.Method ("<init>", "()V", (s, a) => s.Value = new Dictionary<string, object> ())
+				.Method ("put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", (s, a) => {
+					var map = (Dictionary<string, object>) s.Value;
+					string key = GetString ((JavaObject) a [0]);
+					map.TryGetValue (key, out var old);
+					map [key] = a [1];
+					return old;
+				});
+			JavaClass.Define ("org/json/JSONObject").Method ("toString", "()Ljava/lang/String;", (s, a) => NewString ("{" + string.Join (",",
+				((Dictionary<string, object>) s.Value).Select (e => "\"" + e.Key + "\":\"" + (e.Value is JavaObject o ? o.Value : e.Value) + "\"")) + "}"));
 		}
 	}
 }
