@@ -204,10 +204,14 @@ namespace Android.Runtime {
 		/// <summary>Java code that calls into a managed object the way the runtime does: the connector's handler delegate.</summary>
 		internal static JavaCode Managed (RegisterAttribute register, Type declaring)
 		{
-			return (self, args) => {
+			// The connector is resolved once, on the first call, as the runtime registers natives once.
+			var resolved = new Lazy<Delegate> (() => {
 				var parts = register.Connector.Split (new [] { ':' }, 2);
 				var type = parts.Length > 1 ? Type.GetType (parts [1].Trim (), true) : declaring;
-				var handler = (Delegate) type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+				return (Delegate) type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			});
+			return (self, args) => {
+				var handler = resolved.Value;
 				var made = new List<IntPtr> ();
 				object Arg (object a)
 				{
