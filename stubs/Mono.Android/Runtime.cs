@@ -143,6 +143,8 @@ namespace Android.Runtime {
 				: (nonvirtual ? ClassOf (klass) : target.Class).Lookup (id.name + sig)
 					?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + target.Class.Name + "." + id.name + sig);
 			var result = code (target, values.ToArray ());
+			if (sig.EndsWith (")V", StringComparison.Ordinal))
+				return null;
 			return result is JavaObject o ? Jvm.NewRef (o) : result ?? IntPtr.Zero;
 		}
 
