@@ -27,7 +27,7 @@ namespace JavaSide {
 			rewardItems = new Dictionary<string, Dictionary<string, string>> (items);
 			zones = zoneIds.ToList ();
 			zone = zones.FirstOrDefault ();
-			rewardItemKey = rewardItems.Keys.FirstOrDefault ();
+			rewardItemKey = DefaultKey ();
 			listener = activity = null;
 			fetched = showing = false;
 			settings.Clear ();
@@ -43,6 +43,8 @@ namespace JavaSide {
 			if (listener != null)
 				Jvm.Call (listener, method, signature, args);
 		}
+
+		static string DefaultKey () => rewardItems.Keys.FirstOrDefault ();
 
 		static bool CanShow () => fetched && !showing;
 
@@ -109,10 +111,10 @@ namespace JavaSide {
 				.Static ("setZone", "(Ljava/lang/String;)V", (s, a) => { SetZone (Text (a [0])); return null; })
 				.Static ("setZone", "(Ljava/lang/String;Ljava/lang/String;)V", (s, a) => { SetZone (Text (a [0]), Text (a [1])); return null; })
 				.Static ("getRewardItemKeys", "()Ljava/util/ArrayList;", (s, a) => new JavaObject (JavaClass.Find ("java/util/ArrayList"), rewardItems.Keys.Select (k => (object) Jvm.NewString (k)).ToList ()))
-				.Static ("getDefaultRewardItemKey", "()Ljava/lang/String;", (s, a) => Jvm.NewString (rewardItems.Keys.FirstOrDefault ()))
+				.Static ("getDefaultRewardItemKey", "()Ljava/lang/String;", (s, a) => Jvm.NewString (DefaultKey ()))
 				.Static ("getCurrentRewardItemKey", "()Ljava/lang/String;", (s, a) => Jvm.NewString (rewardItemKey))
 				.Static ("setRewardItemKey", "(Ljava/lang/String;)V", (s, a) => { SetZone (zone, Text (a [0])); return null; })
-				.Static ("setDefaultRewardItemAsRewardItem", "()V", (s, a) => rewardItemKey = rewardItems.Keys.FirstOrDefault ())
+				.Static ("setDefaultRewardItemAsRewardItem", "()V", (s, a) => rewardItemKey = DefaultKey ())
 				.Static ("hasMultipleRewardItems", "()Z", (s, a) => rewardItems.Count > 1)
 				.Static ("getRewardItemDetailsWithKey", "(Ljava/lang/String;)Lorg/json/JSONObject;", (s, a) => Details (Text (a [0])))
 				.Static ("setDebugMode", "(Z)V", (s, a) => Keep ("debugMode", a [0]))
