@@ -116,6 +116,8 @@ namespace Android.Runtime {
 				Jvm.DeleteRef (handle);
 			return array;
 		}
+		public static IntPtr NewArray (string[] items)
+			=> items == null ? IntPtr.Zero : Jvm.NewRef (new JavaObject (JavaClass.Find ("[Ljava/lang/String;"), Array.ConvertAll (items, i => (object) Jvm.NewString (i))));
 		public static IntPtr StartCreateInstance (string jniName, string signature) => Jvm.NewRef (new JavaObject (JavaClass.Find (jniName)));
 		public static IntPtr StartCreateInstance (Type type, string signature) => Jvm.NewRef (new JavaObject (JavaClass.ForType (type)));
 		public static IntPtr StartCreateInstance (IntPtr klass, IntPtr constructorId) => Jvm.NewRef (new JavaObject (ClassOf (klass)));
@@ -159,7 +161,10 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId) => (IntPtr) Call (IntPtr.Zero, klass, methodId, null, false);
 		public static IntPtr CallStaticObjectMethod (IntPtr klass, IntPtr methodId, JValue* args) => (IntPtr) Call (IntPtr.Zero, klass, methodId, args, false);
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId) => (IntPtr) Call (self, IntPtr.Zero, methodId, null, false);
+		public static int CallIntMethod (IntPtr self, IntPtr methodId) => (int) Call (self, IntPtr.Zero, methodId, null, false);
 		public static int CallIntMethod (IntPtr self, IntPtr methodId, JValue* args) => (int) Call (self, IntPtr.Zero, methodId, args, false);
+		public static long CallLongMethod (IntPtr self, IntPtr methodId) => (long) Call (self, IntPtr.Zero, methodId, null, false);
+		public static bool CallBooleanMethod (IntPtr self, IntPtr methodId) => (bool) Call (self, IntPtr.Zero, methodId, null, false);
 		public static IntPtr CallObjectMethod (IntPtr self, IntPtr methodId, JValue* args) => (IntPtr) Call (self, IntPtr.Zero, methodId, args, false);
 	}
 }
