@@ -4,6 +4,10 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Runtime;
+using Android.Gms.Common.Apis;
+using Android.Gms.Games;
+using Android.Gms.Games.Achievement;
+using Android.Gms.Games.LeaderBoard;
 using Com.Unity3d.Ads;
 using Legacy = Com.Unity3d.Ads.Android;
 
@@ -44,6 +48,7 @@ static class Program {
 		UnityAds.DebugMode = true;
 		Console.WriteLine ("debug mode: " + UnityAds.DebugMode + ", finish states: " + string.Join (", ", (object[]) UnityAds.FinishState.Values ()));
 		LegacyAdsJob (activity);
+		GamesJobs ();
 	}
 
 	static void LegacyAdsJob (Activity activity)
@@ -85,5 +90,74 @@ static class Program {
 		Console.WriteLine ("  can show: " + Legacy.UnityAds.CanShow ());
 		sdk.OnWebDataCompleted ();
 		Console.WriteLine ("  can show: " + Legacy.UnityAds.CanShow ());
+	}
+
+	static readonly string[] AchievementStates = { "unlocked", "revealed", "hidden" };
+
+	static void PrintAchievements (GoogleApiClient client)
+	{
+		var buffer = ((IAchievementsLoadAchievementsResult) GamesClass.Achievements.Load (client, false).Await ()).Achievements;
+		for (int i = 0; i < buffer.Count; i++)
+			Console.WriteLine ("  " + buffer.Get (i).AchievementId + ": " + AchievementStates [buffer.Get (i).State] + ", steps " + buffer.Get (i).CurrentSteps);
+	}
+
+	static void PrintScores (string title, PendingResult pending)
+	{
+		var result = (ILeaderboardsLoadScoresResult) pending.Await ();
+		Console.WriteLine (title + " of " + result.Leaderboard.LeaderboardId + ":");
+		for (int i = 0; i < result.Scores.Count; i++) {
+			var score = result.Scores.Get (i);
+			Console.WriteLine ("  " + score.Rank + ". " + score.ScoreHolderDisplayName + " " + score.RawScore + (score.ScoreTag == null ? "" : " (" + score.ScoreTag + ")"));
+		}
+	}
+
+	/// <summary>Jobs 4-6: the games service's achievements, events and leaderboards for one signed-in player.</summary>
+	static void GamesJobs ()
+	{
+		JavaSide.GamesService.Install ("Ada", new Dictionary<string, int> { ["first_win"] = 0, ["secret_room"] = 0, ["collect_100"] = 100 },
+			new [] { "enemies_defeated", "coins_spent" },
+			new Dictionary<string, Dictionary<string, long>> { ["high_scores"] = new Dictionary<string, long> { ["Bo"] = 1800, ["Cy"] = 1100, ["Di"] = 700, ["Ed"] = 300 } });
+		var client = new GoogleApiClient ();
+		var achievements = GamesClass.Achievements;
+		Console.WriteLine ();
+		Console.WriteLine ("Achievements, at first:");
+		PrintAchievements (client);
+		achievements.Unlock (client, "first_win");
+		achievements.Reveal (client, "secret_room");
+		achievements.Increment (client, "collect_100", 30);
+		Console.WriteLine ("after Unlock(first_win), Reveal(secret_room), Increment(collect_100, 30):");
+		PrintAchievements (client);
+		Console.WriteLine ("SetStepsImmediate(collect_100, 20): " + achievements.SetStepsImmediate (client, "collect_100", 20).Await ());
+		Console.WriteLine ("IncrementImmediate(collect_100, 80): " + achievements.IncrementImmediate (client, "collect_100", 80).Await ());
+		Console.WriteLine ("UnlockImmediate(secret_room): " + achievements.UnlockImmediate (client, "secret_room").Await ());
+		Console.WriteLine ("RevealImmediate(no_such): " + achievements.RevealImmediate (client, "no_such").Await ());
+		Console.WriteLine ("intent: " + achievements.GetAchievementsIntent (client));
+
+		var events = GamesClass.Events;
+		events.Increment (client, "enemies_defeated", 3);
+		events.Increment (client, "enemies_defeated", 2);
+		events.Increment (client, "coins_spent", 40);
+		Console.WriteLine ();
+		Console.WriteLine ("Events after increments of 3 and 2, and 40: " + events.Load (client, true).Await ());
+		Console.WriteLine ("by ids (coins_spent): " + events.LoadByIds (client, false, "coins_spent").Await ());
+
+		var leaderboards = GamesClass.Leaderboards;
+		Console.WriteLine ();
+		leaderboards.SubmitScore (client, "high_scores", 900);
+		Console.WriteLine ("Leaderboards, after SubmitScore(high_scores, 900): " + leaderboards.LoadCurrentPlayerLeaderboardScore (client, "high_scores", 2, 0).Await ());
+		leaderboards.SubmitScore (client, "high_scores", 1500, "level-3");
+		Console.WriteLine ("after SubmitScore(high_scores, 1500, level-3): " + leaderboards.LoadCurrentPlayerLeaderboardScore (client, "high_scores", 2, 0).Await ());
+		Console.WriteLine ("SubmitScoreImmediate(high_scores, 1200): " + leaderboards.SubmitScoreImmediate (client, "high_scores", 1200).Await ());
+		Console.WriteLine ("SubmitScoreImmediate(high_scores, 1000, level-2): " + leaderboards.SubmitScoreImmediate (client, "high_scores", 1000, "level-2").Await ());
+		var top = leaderboards.LoadTopScores (client, "high_scores", 2, 0, 2);
+		PrintScores ("top 2 scores", top);
+		var result = (ILeaderboardsLoadScoresResult) top.Await ();
+		foreach (var variant in result.Leaderboard.Variants)
+			Console.WriteLine ("  variant time span " + variant.TimeSpan + ", collection " + variant.Collection + ": rank " + variant.PlayerRank + " (" + variant.DisplayPlayerRank
+				+ "), score " + variant.RawPlayerScore + " (" + variant.DisplayPlayerScore + "), tag " + variant.PlayerScoreTag + ", player info " + variant.HasPlayerInfo + ", scores " + variant.NumScores);
+		PrintScores ("next 2 scores", leaderboards.LoadMoreScores (client, result.Scores, 2, 0));
+		PrintScores ("3 scores around the player", leaderboards.LoadPlayerCenteredScores (client, "high_scores", 2, 0, 3, true));
+		Console.WriteLine ("metadata: " + leaderboards.LoadLeaderboardMetadata (client, false).Await ());
+		Console.WriteLine ("intents: " + leaderboards.GetAllLeaderboardsIntent (client) + ", " + leaderboards.GetLeaderboardIntent (client, "high_scores", 2, 0));
 	}
 }
