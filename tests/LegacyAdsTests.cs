@@ -19,7 +19,7 @@ public class LegacyAdsTests {
 	{
 		Jvm.Start ();
 		JavaSide.LegacyAdsSdk.Install (new Dictionary<string, Dictionary<string, string>> {
-			["coins"] = new Dictionary<string, string> { ["name"] = "100 coins" },
+			["coins"] = new Dictionary<string, string> { ["name"] = "100 \"gold\" coins" },
 			["gems"] = new Dictionary<string, string> { ["name"] = "5 gems" },
 		}, "defaultZone", "rewardedZone");
 		return (new Activity (), new Listener ());
@@ -34,6 +34,7 @@ public class LegacyAdsTests {
 		Assert.True (UnityAds.CanShow ());
 		Assert.Equal (new [] { "coins", "gems" }, UnityAds.RewardItemKeys);
 		Assert.Equal ("{\"name\":\"5 gems\"}", UnityAds.GetRewardItemDetailsWithKey ("gems").ToString ());
+		Assert.Equal ("{\"name\":\"100 \\\"gold\\\" coins\"}", UnityAds.GetRewardItemDetailsWithKey ("coins").ToString ());
 		Assert.Null (UnityAds.GetRewardItemDetailsWithKey ("other"));
 		UnityAds.SetZone ("rewardedZone", "gems");
 		Assert.Equal ("rewardedZone", UnityAds.Zone);

@@ -258,8 +258,9 @@ namespace Android.Runtime {
 					map [key] = a [1];
 					return old;
 				});
+			string Quote (object text) => "\"" + System.Text.Json.JsonEncodedText.Encode (System.Convert.ToString (text), System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping) + "\"";
 			JavaClass.Define ("org/json/JSONObject").Method ("toString", "()Ljava/lang/String;", (s, a) => NewString ("{" + string.Join (",",
-				((Dictionary<string, object>) s.Value).Select (e => "\"" + e.Key + "\":\"" + (e.Value is JavaObject o ? o.Value : e.Value) + "\"")) + "}"));
+				((Dictionary<string, object>) s.Value).Select (e => Quote (e.Key) + ":" + Quote (e.Value is JavaObject o ? o.Value : e.Value))) + "}"));
 		}
 	}
 }
