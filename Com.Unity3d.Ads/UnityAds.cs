@@ -702,9 +702,8 @@ namespace Java.Interop {
 		/// </summary>
 		public static void RegisterPackages ()
 		{
-			const string package_com_unity3d_ads_device_packageName = "com/unity3d/ads/device";
 			TypeManager.RegisterPackages (
-					new [] { package_com_unity3d_ads_device_packageName },
+					new [] { "com/unity3d/ads/device" },
 					new Converter <string, Type> [] { lookup_com_unity3d_ads_device_package });
 		}
 		private static Type Lookup (string[] mappings, string javaType)
