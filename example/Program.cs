@@ -111,7 +111,7 @@ static class Program {
 		}
 	}
 
-	/// <summary>Jobs 4-6: the games service's achievements, events and leaderboards for one signed-in player.</summary>
+	/// <summary>The games service's achievements, events and leaderboards for one signed-in player.</summary>
 	static void GamesJobs ()
 	{
 		JavaSide.GamesService.Install ("Ada", new Dictionary<string, int> { ["first_win"] = 0, ["secret_room"] = 0, ["collect_100"] = 100 },
